@@ -1,0 +1,4 @@
+public class StaticVariables {
+
+	public const string sv_LevelSelectionArray = "LevelSelectionArray";
+}
