@@ -15,7 +15,7 @@ public class ScaleUI : MonoBehaviour {
 		for ( int i =0 ; i <buttons.Length;i++    ){
 			// Button i starts at (i + delay) * buttonQueDelay seconds, so the defaults give 0.2s,
 			// 0.4s, 0.6s. Timescale is ignored, so buttons pop in while paused.
-			iTween.ScaleFrom(buttons[i].gameObject, iTween.Hash("x", 0, "y", 0,"time", time,"ignoretimescale",true,"islocal",true , "delay" , (i+delay)* buttonQueDelay,"easetype",easetype));
+			iTween.ScaleFrom(buttons[i], iTween.Hash("x", 0, "y", 0,"time", time,"ignoretimescale",true,"islocal",true , "delay" , (i+delay)* buttonQueDelay,"easetype",easetype));
 		}
 		
 	}

@@ -10,7 +10,6 @@ public class GameObject {
 	static Hashtable scene = new();
 	public bool activeSelf = true;
 	public Transform transform = new();
-	public GameObject gameObject => this;
 	public GameObject(string name) => scene[name] = this;
 	public void SetActive(bool value) => activeSelf = value;
 	public static GameObject Find(string name) => (GameObject)scene[name];
